@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.PowerPacks
@@ -31,7 +32,7 @@ namespace Microsoft.VisualBasic.PowerPacks
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
             base.ScaleControl(factor, specified);
-            foreach (LineShape line in Shapes.FindAll(s => s is LineShape))
+            foreach (LineShape line in Shapes.OfType<LineShape>())
             {
                 line.X1 = (int)Math.Round(line.X1 * factor.Width);
                 line.X2 = (int)Math.Round(line.X2 * factor.Width);
@@ -43,7 +44,7 @@ namespace Microsoft.VisualBasic.PowerPacks
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            foreach (LineShape line in Shapes.FindAll(s => s is LineShape))
+            foreach (LineShape line in Shapes.OfType<LineShape>())
             {
                 e.Graphics.DrawLine(Pens.Black, line.X1, line.Y1, line.X2, line.Y2);
             }
