@@ -2322,9 +2322,20 @@ namespace WindowsApplication1
             frm.Owner = this;
 
 
-            var _with1 = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Readme.txt", Encoding.GetEncoding("shift-jis"));
-            frm.TextBox1.Text = _with1.ReadToEnd();
-            _with1.Close();
+            try
+            {
+                using (var _with1 = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Readme.txt", Encoding.GetEncoding("shift-jis")))
+                {
+                    frm.TextBox1.Text = _with1.ReadToEnd();
+                    _with1.Close();
+                }
+            }
+            catch (IOException)
+            {
+                frm.Dispose();
+                Interaction.MsgBox("説明書(Readme.txt)を読み込めませんでした。", MsgBoxStyle.Critical);
+                return;
+            }
 
             frm.Show();
 

@@ -38,8 +38,14 @@ namespace WindowsApplication1.Tests
                 }
             };
             timer.Start();
-            press();
-            timer.Dispose();
+            try
+            {
+                press();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return text;
         }
 
@@ -218,6 +224,19 @@ namespace WindowsApplication1.Tests
                     string readme = File.ReadAllText(Path.Combine(Application.StartupPath, "Readme.txt"), Encoding.GetEncoding("shift-jis"));
                     Assert.Equal(readme, manual.TextBox1.Text);
                     Assert.Contains("数値を入力してください。", manual.TextBox1.Text);
+                }
+
+                // 説明書ファイルがなければメッセージを出し、Form2 は開かない
+                string path = Path.Combine(Application.StartupPath, "Readme.txt");
+                File.Move(path, path + ".bak");
+                try
+                {
+                    Assert.Equal("説明書(Readme.txt)を読み込めませんでした。", MessageOf(form.説明書ToolStripMenuItem.PerformClick));
+                    Assert.Empty(form.OwnedForms);
+                }
+                finally
+                {
+                    File.Move(path + ".bak", path);
                 }
             }
         }
