@@ -214,6 +214,7 @@ namespace WindowsApplication1.Tests
         [Fact]
         public void Manual_OpensForm2WithReadme()
         {
+            string path = Path.Combine(Application.StartupPath, "Readme.txt");
             using (var form = ShownForm1())
             {
                 form.説明書ToolStripMenuItem.PerformClick();
@@ -221,13 +222,12 @@ namespace WindowsApplication1.Tests
                 using (manual)
                 {
                     Assert.True(manual.Visible);
-                    string readme = File.ReadAllText(Path.Combine(Application.StartupPath, "Readme.txt"), Encoding.GetEncoding("shift-jis"));
+                    string readme = File.ReadAllText(path, Encoding.GetEncoding("shift-jis"));
                     Assert.Equal(readme, manual.TextBox1.Text);
                     Assert.Contains("数値を入力してください。", manual.TextBox1.Text);
                 }
 
                 // 説明書ファイルがなければメッセージを出し、Form2 は開かない
-                string path = Path.Combine(Application.StartupPath, "Readme.txt");
                 File.Move(path, path + ".bak");
                 try
                 {
