@@ -2155,11 +2155,11 @@ namespace WindowsApplication1
 
                 sinlinedata.Text = "対辺は " + Conversions.ToString(line);
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
@@ -2177,11 +2177,11 @@ namespace WindowsApplication1
                 Label7.Text = "底辺は " + Conversions.ToString(line);
 
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
@@ -2197,11 +2197,11 @@ namespace WindowsApplication1
                 Label11.Text = "対辺は " + Conversions.ToString(line);
 
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
@@ -2258,11 +2258,11 @@ namespace WindowsApplication1
 
                 sinlinedata.Text = "対辺は " + Conversions.ToString(line);
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
@@ -2277,11 +2277,11 @@ namespace WindowsApplication1
 
                 Label7.Text = "底辺は " + Conversions.ToString(line);
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
@@ -2296,11 +2296,11 @@ namespace WindowsApplication1
 
                 Label11.Text = "対辺は " + Conversions.ToString(line);
             }
-            catch (InvalidCastException ex)
+            catch (InvalidCastException)
             {
                 Interaction.MsgBox("数値を入力してください。", MsgBoxStyle.Exclamation);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Interaction.MsgBox("その他のエラーが発生しました。", MsgBoxStyle.Critical);
             }
