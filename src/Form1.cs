@@ -1183,10 +1183,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__sinbtn = _sinbtn;
-                if (withEventsField__sinbtn != null)
+                if (_sinbtn != null)
                 {
-                    withEventsField__sinbtn.Click -= sinbtn_Click;
+                    _sinbtn.Click -= sinbtn_Click;
                 }
 
                 _sinbtn = value;
@@ -1229,10 +1228,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__ファイルToolStripMenuItem = _ファイルToolStripMenuItem;
-                if (withEventsField__ファイルToolStripMenuItem != null)
+                if (_ファイルToolStripMenuItem != null)
                 {
-                    withEventsField__ファイルToolStripMenuItem.Click -= ファイルToolStripMenuItem_Click;
+                    _ファイルToolStripMenuItem.Click -= ファイルToolStripMenuItem_Click;
                 }
 
                 _ファイルToolStripMenuItem = value;
@@ -1329,10 +1327,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__表示VToolStripMenuItem = _表示VToolStripMenuItem;
-                if (withEventsField__表示VToolStripMenuItem != null)
+                if (_表示VToolStripMenuItem != null)
                 {
-                    withEventsField__表示VToolStripMenuItem.Click -= 表示VToolStripMenuItem_Click;
+                    _表示VToolStripMenuItem.Click -= 表示VToolStripMenuItem_Click;
                 }
 
                 _表示VToolStripMenuItem = value;
@@ -1375,10 +1372,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__バージョンToolStripMenuItem = _バージョンToolStripMenuItem;
-                if (withEventsField__バージョンToolStripMenuItem != null)
+                if (_バージョンToolStripMenuItem != null)
                 {
-                    withEventsField__バージョンToolStripMenuItem.Click -= バージョンToolStripMenuItem_Click;
+                    _バージョンToolStripMenuItem.Click -= バージョンToolStripMenuItem_Click;
                 }
 
                 _バージョンToolStripMenuItem = value;
@@ -1547,10 +1543,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button1 = _Button1;
-                if (withEventsField__Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
@@ -1665,10 +1660,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button2 = _Button2;
-                if (withEventsField__Button2 != null)
+                if (_Button2 != null)
                 {
-                    withEventsField__Button2.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
@@ -1783,10 +1777,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button3 = _Button3;
-                if (withEventsField__Button3 != null)
+                if (_Button3 != null)
                 {
-                    withEventsField__Button3.Click -= Button3_Click;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
@@ -1811,10 +1804,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__制作ToolStripMenuItem = _制作ToolStripMenuItem;
-                if (withEventsField__制作ToolStripMenuItem != null)
+                if (_制作ToolStripMenuItem != null)
                 {
-                    withEventsField__制作ToolStripMenuItem.Click -= 制作ToolStripMenuItem_Click;
+                    _制作ToolStripMenuItem.Click -= 制作ToolStripMenuItem_Click;
                 }
 
                 _制作ToolStripMenuItem = value;
@@ -1947,10 +1939,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button4 = _Button4;
-                if (withEventsField__Button4 != null)
+                if (_Button4 != null)
                 {
-                    withEventsField__Button4.Click -= Button4_Click;
+                    _Button4.Click -= Button4_Click;
                 }
 
                 _Button4 = value;
@@ -1975,10 +1966,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button5 = _Button5;
-                if (withEventsField__Button5 != null)
+                if (_Button5 != null)
                 {
-                    withEventsField__Button5.Click -= Button5_Click;
+                    _Button5.Click -= Button5_Click;
                 }
 
                 _Button5 = value;
@@ -2003,10 +1993,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button6 = _Button6;
-                if (withEventsField__Button6 != null)
+                if (_Button6 != null)
                 {
-                    withEventsField__Button6.Click -= Button6_Click;
+                    _Button6.Click -= Button6_Click;
                 }
 
                 _Button6 = value;
@@ -2031,10 +2020,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__説明書ToolStripMenuItem = _説明書ToolStripMenuItem;
-                if (withEventsField__説明書ToolStripMenuItem != null)
+                if (_説明書ToolStripMenuItem != null)
                 {
-                    withEventsField__説明書ToolStripMenuItem.Click -= 説明書ToolStripMenuItem_Click;
+                    _説明書ToolStripMenuItem.Click -= 説明書ToolStripMenuItem_Click;
                 }
 
                 _説明書ToolStripMenuItem = value;
@@ -2059,10 +2047,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button7 = _Button7;
-                if (withEventsField__Button7 != null)
+                if (_Button7 != null)
                 {
-                    withEventsField__Button7.Click -= Button7_Click;
+                    _Button7.Click -= Button7_Click;
                 }
 
                 _Button7 = value;
@@ -2087,10 +2074,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button8 = _Button8;
-                if (withEventsField__Button8 != null)
+                if (_Button8 != null)
                 {
-                    withEventsField__Button8.Click -= Button8_Click;
+                    _Button8.Click -= Button8_Click;
                 }
 
                 _Button8 = value;
@@ -2115,10 +2101,9 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                var withEventsField__Button9 = _Button9;
-                if (withEventsField__Button9 != null)
+                if (_Button9 != null)
                 {
-                    withEventsField__Button9.Click -= Button9_Click;
+                    _Button9.Click -= Button9_Click;
                 }
 
                 _Button9 = value;
