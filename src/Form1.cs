@@ -2118,7 +2118,8 @@ namespace WindowsApplication1
 
         private const double pi = 3.14159265358979;
 
-        private const int MD_POI = 3;
+        // 四捨五入して残す小数点以下の桁数
+        private const int ROUND_DIGITS = 3;
 
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -2134,9 +2135,9 @@ namespace WindowsApplication1
             try
             {
                 // 入力が角度のため小数点第4位を四捨五入
-                decimal ad = Math.Round(new decimal(Math.Sin(Convert.ToDouble(Conversions.ToDecimal(sinangle.Text) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Sin(Convert.ToDouble(Conversions.ToDecimal(sinangle.Text) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
                 // 同上
-                decimal line = Math.Round(Conversions.ToDecimal(sinline.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(sinline.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 sinlinedata.Text = "対辺は " + Conversions.ToString(line);
             }
@@ -2156,8 +2157,8 @@ namespace WindowsApplication1
         {
             try
             {
-                decimal ad = Math.Round(new decimal(Math.Cos(Convert.ToDouble(Conversions.ToDecimal(TextBox2.Text) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
-                decimal line = Math.Round(Conversions.ToDecimal(TextBox1.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Cos(Convert.ToDouble(Conversions.ToDecimal(TextBox2.Text) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(TextBox1.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 Label7.Text = "底辺は " + Conversions.ToString(line);
 
@@ -2176,8 +2177,8 @@ namespace WindowsApplication1
         {
             try
             {
-                decimal ad = Math.Round(new decimal(Math.Tan(Convert.ToDouble(Conversions.ToDecimal(TextBox4.Text) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
-                decimal line = Math.Round(Conversions.ToDecimal(TextBox3.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Tan(Convert.ToDouble(Conversions.ToDecimal(TextBox4.Text) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(TextBox3.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 Label11.Text = "対辺は " + Conversions.ToString(line);
 
@@ -2238,8 +2239,8 @@ namespace WindowsApplication1
         {
             try
             {
-                decimal ad = Math.Round(new decimal(Math.Cos(Convert.ToDouble(Conversions.ToDecimal(TextBox5.Text) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
-                decimal line = Math.Round(Conversions.ToDecimal(sinline.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Cos(Convert.ToDouble(Conversions.ToDecimal(TextBox5.Text) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(sinline.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 sinlinedata.Text = "対辺は " + Conversions.ToString(line);
             }
@@ -2257,8 +2258,8 @@ namespace WindowsApplication1
         {
             try
             {
-                decimal ad = Math.Round(new decimal(Math.Sin(Convert.ToDouble(Conversions.ToDecimal(TextBox6.Text) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
-                decimal line = Math.Round(Conversions.ToDecimal(TextBox1.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Sin(Convert.ToDouble(Conversions.ToDecimal(TextBox6.Text) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(TextBox1.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 Label7.Text = "底辺は " + Conversions.ToString(line);
             }
@@ -2276,8 +2277,8 @@ namespace WindowsApplication1
         {
             try
             {
-                decimal ad = Math.Round(new decimal(Math.Tan(Convert.ToDouble((90 - Conversions.ToDecimal(TextBox7.Text)) / 180) * pi)), 3, MidpointRounding.AwayFromZero);
-                decimal line = Math.Round(Conversions.ToDecimal(TextBox3.Text) * ad, 3, MidpointRounding.AwayFromZero);
+                decimal ad = Math.Round(new decimal(Math.Tan(Convert.ToDouble((90 - Conversions.ToDecimal(TextBox7.Text)) / 180) * pi)), ROUND_DIGITS, MidpointRounding.AwayFromZero);
+                decimal line = Math.Round(Conversions.ToDecimal(TextBox3.Text) * ad, ROUND_DIGITS, MidpointRounding.AwayFromZero);
 
                 Label11.Text = "対辺は " + Conversions.ToString(line);
             }
