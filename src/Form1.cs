@@ -2310,10 +2310,9 @@ namespace WindowsApplication1
 
             try
             {
-                using (var _with1 = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Readme.txt", Encoding.GetEncoding("shift-jis")))
+                using (var reader = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Readme.txt", Encoding.GetEncoding("shift-jis")))
                 {
-                    frm.TextBox1.Text = _with1.ReadToEnd();
-                    _with1.Close();
+                    frm.TextBox1.Text = reader.ReadToEnd();
                 }
             }
             catch (IOException)
