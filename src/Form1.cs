@@ -34,11 +34,9 @@ namespace WindowsApplication1
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int count = 0;
-                    int num2 = __ENCList.Count - 1;
-                    for (int i = 0; i <= num2; i += 1)
+                    for (int i = 0; i <= __ENCList.Count - 1; i += 1)
                     {
-                        WeakReference reference = __ENCList[i];
-                        if (reference.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != count)
                             {
@@ -50,7 +48,7 @@ namespace WindowsApplication1
                     __ENCList.RemoveRange(count, __ENCList.Count - count);
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
